@@ -1,0 +1,11 @@
+using UnityEngine;
+
+namespace JaldaLor.ShopSimulatorModding.Cash_Register
+{
+    /// <summary>
+    /// Carries no data; only its presence and its colliders can matter.
+    /// </summary>
+    public class CashRegisterInteractionCollider : MonoBehaviour
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using UnityEngine;
+
+namespace JaldaLor.ShopSimulatorModding.Common
+{
+    public class NoOutline : MonoBehaviour
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using UnityEngine;
+
+namespace JaldaLor.ShopSimulatorModding.Customer
+{
+    public class Card : MonoBehaviour
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using UnityEngine;
+
+namespace JaldaLor.ShopSimulatorModding.Desk
+{
+    /// <summary>
+    /// Carries no data; only its presence can matter.
+    /// </summary>
+    public class Desk : MonoBehaviour
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using UnityEngine;
+
+namespace JaldaLor.ShopSimulatorModding.Shelf
+{
+    /// <summary>
+    /// Empty marker component that tags a price label.
+    /// </summary>
+    public class PriceLabel : MonoBehaviour
+    {
+    }
+}

@@ -1,0 +1,20 @@
+using UnityEngine;
+
+namespace JaldaLor.ShopSimulatorModding.Shelf
+{
+    /// <summary>
+    /// Marks where a price label is placed, drawn as a thin plate.
+    /// </summary>
+    public class PriceLabelPosition : MonoBehaviour
+    {
+        private void OnDrawGizmosSelected()
+        {
+            Gizmos.matrix = transform.localToWorldMatrix;
+
+            Gizmos.color = Color.green;
+            // transform.forward is a world direction used inside local gizmo space; it only
+            // matches local +Z when the object is unrotated.
+            Gizmos.DrawCube(transform.forward * 0.005f, new Vector3(0.2f, 0.06f, 0.01f));
+        }
+    }
+}

@@ -1,0 +1,8 @@
+using UnityEngine;
+
+namespace JaldaLor.ShopSimulatorModding.Shelf
+{
+    public class Shelf : MonoBehaviour
+    {
+    }
+}
