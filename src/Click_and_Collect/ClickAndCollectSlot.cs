@@ -1,4 +1,3 @@
-using JaldaLor.ShopSimulatorModding.Price_Tag;
 using JaldaLor.ShopSimulatorModding.Shelf;
 using UnityEngine;
 
