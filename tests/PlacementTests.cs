@@ -61,5 +61,14 @@ namespace JaldaLor.ShopSimulatorModding.Tests
             Assert.False(box.SupportsArticleSize(NewSize("Small", 0.1f)));
             Assert.Equal(new Vector3(0.1f, 0.1f, 0.1f), socket.GetSize());
         }
+
+        [Fact]
+        public void ShelfCompartmentHidesItselfOnStart()
+        {
+            ShelfCompartment compartment = new GameObject("Compartment").AddComponent<ShelfCompartment>();
+
+            compartment.gameObject.SendMessage("Start");
+            Assert.False(compartment.gameObject.activeSelf);
+        }
     }
 }
