@@ -5,8 +5,19 @@ namespace UnityEngine
     {
         public const float PI = (float)System.Math.PI;
 
-        public static float Cos(float f) => (float)System.Math.Cos(f);
-        public static float Sin(float f) => (float)System.Math.Sin(f);
-        public static float Max(float a, float b) => a > b ? a : b;
+        public static float Cos(float f)
+        {
+            return (float)System.Math.Cos(f);
+        }
+
+        public static float Sin(float f)
+        {
+            return (float)System.Math.Sin(f);
+        }
+
+        public static float Max(float a, float b)
+        {
+            return a > b ? a : b;
+        }
     }
 }

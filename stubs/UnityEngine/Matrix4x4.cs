@@ -5,7 +5,13 @@ namespace UnityEngine
     {
         internal System.Numerics.Matrix4x4 Value;
 
-        public static Matrix4x4 identity => new Matrix4x4 { Value = System.Numerics.Matrix4x4.Identity };
+        public static Matrix4x4 identity
+        {
+            get
+            {
+                return new Matrix4x4 { Value = System.Numerics.Matrix4x4.Identity };
+            }
+        }
 
         public static Matrix4x4 TRS(Vector3 position, Quaternion rotation, Vector3 scale)
         {

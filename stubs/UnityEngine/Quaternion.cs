@@ -5,7 +5,13 @@ namespace UnityEngine
     {
         internal System.Numerics.Quaternion Value;
 
-        public static Quaternion identity => new Quaternion { Value = System.Numerics.Quaternion.Identity };
+        public static Quaternion identity
+        {
+            get
+            {
+                return new Quaternion { Value = System.Numerics.Quaternion.Identity };
+            }
+        }
 
         /// <summary>
         /// Degrees; turns about z, then x, then y.
