@@ -1,22 +1,13 @@
-// Plain stand-in for the Unity engine (the host): a texture held as colours in memory.
+// Plain stand-in for the Unity engine (the host).
 namespace UnityEngine
 {
-    public class RenderTexture : Object
+    public class RenderTexture : Texture
     {
-        internal readonly Color[] pixels;
-
-        private RenderTexture(int width, int height)
+        private RenderTexture(int width, int height) : base(width, height)
         {
-            this.width = width;
-            this.height = height;
-            pixels = new Color[width * height];
         }
 
         public static RenderTexture active { get; set; }
-
-        public int width { get; }
-
-        public int height { get; }
 
         public static RenderTexture GetTemporary(int width, int height, int depthBuffer, RenderTextureFormat format)
         {

@@ -1,23 +1,14 @@
-// Plain stand-in for the Unity engine (the host): a texture held as colours in memory.
+// Plain stand-in for the Unity engine (the host).
 using System;
 using BigGustave;
 
 namespace UnityEngine
 {
-    public class Texture2D : Object
+    public class Texture2D : Texture
     {
-        private readonly Color[] pixels;
-
-        public Texture2D(int width, int height)
+        public Texture2D(int width, int height) : base(width, height)
         {
-            this.width = width;
-            this.height = height;
-            pixels = new Color[width * height];
         }
-
-        public int width { get; }
-
-        public int height { get; }
 
         /// <summary>
         /// Copies the source rectangle of RenderTexture.active to (destX, destY).
