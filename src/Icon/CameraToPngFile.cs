@@ -33,6 +33,7 @@ namespace JaldaLor.ShopSimulatorModding.Icon
             Camera currentCamera = GetComponent<Camera>();
 
             RenderTexture currentRenderTexture = RenderTexture.active;
+            RenderTexture currentTargetTexture = currentCamera.targetTexture;
             // The 24-bit depth buffer is needed for correct 3D occlusion; ARGB32 keeps alpha for
             // transparency.
             RenderTexture renderTexture = RenderTexture.GetTemporary((int)resolution.x, (int)resolution.y, 24, RenderTextureFormat.ARGB32);
@@ -83,9 +84,8 @@ namespace JaldaLor.ShopSimulatorModding.Icon
 
             byte[] bytes = screenshotTexture.EncodeToPNG();
 
-            // Assigns the saved active texture as the camera target; when nothing was active this
-            // is null, which renders to the screen again.
-            currentCamera.targetTexture = currentRenderTexture;
+            // Gives the camera back its own target; null renders to the screen again.
+            currentCamera.targetTexture = currentTargetTexture;
             RenderTexture.active = currentRenderTexture;
             
             RenderTexture.ReleaseTemporary(renderTexture);
