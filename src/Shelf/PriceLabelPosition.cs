@@ -12,9 +12,7 @@ namespace JaldaLor.ShopSimulatorModding.Shelf
             Gizmos.matrix = transform.localToWorldMatrix;
 
             Gizmos.color = Color.green;
-            // transform.forward is a world direction used inside local gizmo space; it only
-            // matches local +Z when the object is unrotated.
-            Gizmos.DrawCube(transform.forward * 0.005f, new Vector3(0.2f, 0.06f, 0.01f));
+            Gizmos.DrawCube(Vector3.forward * 0.005f, new Vector3(0.2f, 0.06f, 0.01f));
         }
     }
 }

@@ -38,6 +38,14 @@ namespace UnityEngine
             }
         }
 
+        public static Vector3 forward
+        {
+            get
+            {
+                return new Vector3(0, 0, 1);
+            }
+        }
+
         public static Vector3 right
         {
             get
