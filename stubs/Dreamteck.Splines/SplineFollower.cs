@@ -73,8 +73,7 @@ namespace Dreamteck.Splines
 
         private static float Distance(Vector3 a, Vector3 b)
         {
-            Vector3 d = b - a;
-            return (float)Math.Sqrt(d.x * d.x + d.y * d.y + d.z * d.z);
+            return System.Numerics.Vector3.Distance(a.ToNumerics(), b.ToNumerics());
         }
     }
 }

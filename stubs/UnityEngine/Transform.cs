@@ -13,7 +13,7 @@ namespace UnityEngine
         {
             get
             {
-                return rotation * new Vector3(0, 0, 1);
+                return rotation * Vector3.forward;
             }
         }
 
