@@ -40,11 +40,9 @@ namespace JaldaLor.ShopSimulatorModding.Localization
             
             foreach (var (_, value) in localizedStrings)
             {
-                string resolvedValue = value;
-
-                if (!string.IsNullOrWhiteSpace(resolvedValue))
+                if (!string.IsNullOrWhiteSpace(value))
                 {
-                    return resolvedValue;
+                    return value;
                 }
             }
 
