@@ -68,10 +68,10 @@ namespace JaldaLor.ShopSimulatorModding.Advertisement
                 return;
             }
 
-            Vector2 v = CalculateScale();
+            Vector2 size = CalculateScale();
             Gizmos.color = Color.red;
             Gizmos.matrix = transform.localToWorldMatrix;
-            Gizmos.DrawCube(Vector3.zero, new Vector3(v.x, v.y, 0.001f));
+            Gizmos.DrawCube(Vector3.zero, new Vector3(size.x, size.y, 0.001f));
 
             // Keeps the shown visual in step with the chosen ratio while editing.
             if (TryGetComponent(out ShrinkToFitAdvertisement shrinkToFitAdvertisement))
@@ -83,9 +83,9 @@ namespace JaldaLor.ShopSimulatorModding.Advertisement
         /// <summary>
         /// Should only be used at runtime to set an advertisement to fit a frame. All other settings must be set manually.
         /// </summary>
-        public void SetAdvertisementAspectRatio(AdvertisementAspectRatio a)
+        public void SetAdvertisementAspectRatio(AdvertisementAspectRatio newAdvertisementAspectRatio)
         {
-            advertisementAspectRatio = a;
+            advertisementAspectRatio = newAdvertisementAspectRatio;
         }
     }
 }

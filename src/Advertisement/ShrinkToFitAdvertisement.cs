@@ -11,11 +11,11 @@ namespace JaldaLor.ShopSimulatorModding.Advertisement
 
         public void Activate(AdvertisementAspectRatio advertisementAspectRatio)
         {
-            foreach ((var a, var g) in visualByAdvertisementAspectRatio)
+            foreach ((var visualAdvertisementAspectRatio, var visual) in visualByAdvertisementAspectRatio)
             {
                 // Outside play mode, ShrinkToFit also shows the 1.55 visual, matching
                 // CalculateScale's preview size.
-                g.SetActive(a == advertisementAspectRatio || !Application.isPlaying && advertisementAspectRatio == AdvertisementAspectRatio.ShrinkToFit && a == AdvertisementAspectRatio.Ratio_1_55);
+                visual.SetActive(visualAdvertisementAspectRatio == advertisementAspectRatio || !Application.isPlaying && advertisementAspectRatio == AdvertisementAspectRatio.ShrinkToFit && visualAdvertisementAspectRatio == AdvertisementAspectRatio.Ratio_1_55);
             }
         }
 
