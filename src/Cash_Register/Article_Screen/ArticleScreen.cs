@@ -1,8 +1,9 @@
+using JaldaLor.ShopSimulatorModding.Common;
 using UnityEngine;
 
 namespace JaldaLor.ShopSimulatorModding.Cash_Register.Article_Screen
 {
-    public class ArticleScreen : MonoBehaviour, JaldaLor.ShopSimulatorModding.Common.IScreen
+    public class ArticleScreen : MonoBehaviour, IScreen
     {
         [SerializeField]
         private Vector2 uiScaling;

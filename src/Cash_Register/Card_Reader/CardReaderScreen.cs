@@ -1,8 +1,9 @@
+using JaldaLor.ShopSimulatorModding.Common;
 using UnityEngine;
 
 namespace JaldaLor.ShopSimulatorModding.Cash_Register.Card_Reader
 {
-    public class CardReaderScreen : MonoBehaviour, JaldaLor.ShopSimulatorModding.Common.IScreen
+    public class CardReaderScreen : MonoBehaviour, IScreen
     {
         [SerializeField]
         private Vector2 uiScaling;

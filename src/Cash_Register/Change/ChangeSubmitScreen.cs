@@ -1,8 +1,9 @@
+using JaldaLor.ShopSimulatorModding.Common;
 using UnityEngine;
 
 namespace JaldaLor.ShopSimulatorModding.Cash_Register.Change
 {
-    public class ChangeSubmitScreen : MonoBehaviour, JaldaLor.ShopSimulatorModding.Common.IScreen
+    public class ChangeSubmitScreen : MonoBehaviour, IScreen
     {
         [SerializeField]
         private Vector2 uiScaling;
