@@ -35,11 +35,11 @@ namespace JaldaLor.ShopSimulatorModding.Shelf
 
             // The centres are ±0.015 apart and each box is 0.02 wide, so the two boxes leave a
             // 0.01 gap between them.
-            Vector3 rect1Center = center + new Vector3(-rectOffset, 0, 0);
-            Vector3 rect2Center = center + new Vector3(rectOffset, 0, 0);
+            Vector3 leftRectCenter = center + new Vector3(-rectOffset, 0, 0);
+            Vector3 rightRectCenter = center + new Vector3(rectOffset, 0, 0);
 
-            DrawRectangle(rect1Center, rectWidth, rectHeight);
-            DrawRectangle(rect2Center, rectWidth, rectHeight);
+            DrawRectangle(leftRectCenter, rectWidth, rectHeight);
+            DrawRectangle(rightRectCenter, rectWidth, rectHeight);
         }
 
         /// <summary>
